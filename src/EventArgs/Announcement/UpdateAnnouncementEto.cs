@@ -1,0 +1,24 @@
+namespace gardenor.lims.adminpanel.EventArgs.Announcement;
+
+using System;
+using Volo.Abp.EventBus;
+
+/// <summary>
+/// Same shape as the create payload. Tenant is a nullable id, and only Description and Content are
+/// declared nullable.
+/// </summary>
+[EventName("UpdateAnnouncementEto")]
+public sealed class UpdateAnnouncementEto
+{
+    public Guid Id { get; set; }
+    public Guid? Tenant { get; set; }
+
+    public string Title { get; set; }
+    public string? Description { get; set; }
+    public string? Content { get; set; }
+
+    public string ImagePath { get; set; }
+
+    public bool Active { get; set; }
+
+}
