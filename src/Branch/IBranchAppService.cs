@@ -1,5 +1,4 @@
 using gardenor.lims.adminpanel.Branch.TestingUnit;
-using gardenor.lims.adminpanel.Organizations;
 using gardenor.lims.adminpanel.PagedResultToSelectTwo;
 using System;
 using System.Collections.Generic;

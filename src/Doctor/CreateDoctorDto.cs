@@ -6,6 +6,7 @@ using gardenor.lims.adminpanel.Shared;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using Volo.Abp.Identity;
 using Volo.Abp.Validation;
 
 public sealed class CreateDoctorDto

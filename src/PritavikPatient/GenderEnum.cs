@@ -1,4 +1,4 @@
-namespace gardenor.lims.adminpanel.PritavikPatient
+namespace gardenor.lims.adminpanel.Enums
 {
     /// <summary>
     /// Values start at 1, so default(GenderEnum), which is 0, matches no named member.

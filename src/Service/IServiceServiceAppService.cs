@@ -1,5 +1,4 @@
 using gardenor.lims;
-using gardenor.lims.adminpanel.Location;
 using gardenor.lims.adminpanel.PagedResultToSelectTwo;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using gardenor.lims.adminpanel.Area;
 using gardenor.lims.adminpanel.Country;
 using gardenor.lims.adminpanel.PagedResultToSelectTwo;
 using gardenor.lims.adminpanel.State;

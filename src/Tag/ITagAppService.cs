@@ -1,4 +1,3 @@
-using gardenor.lims.adminpanel.Nationality;
 using gardenor.lims.adminpanel.PagedResultToSelectTwo;
 using gardenor.lims.adminpanel.Title;
 using System;

@@ -7,7 +7,7 @@ using Volo.Abp.EventBus;
 /// Announcement payload. Tenant is a nullable id, and only Description and Content are declared
 /// nullable.
 /// </summary>
-[EventName("UpdateAnnouncementEto")]
+[EventName("CreateAnnouncementEto")]
 public sealed class CreateAnnouncementEto
 {
     public Guid Id { get; set; }

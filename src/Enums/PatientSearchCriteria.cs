@@ -1,0 +1,5 @@
+namespace gardenor.lims.adminpanel.Enums;
+
+public enum PatientSearchCriteria
+{
+}
