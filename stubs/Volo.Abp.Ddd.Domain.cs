@@ -5,7 +5,6 @@ namespace Volo.Abp.Domain.Entities.Events.Distributed
     /// <summary>
     /// Base of an entity's distributed event transfer object.
     /// </summary>
-    [Serializable]
     public class EntityEto<TKey>
     {
     }
