@@ -1,6 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text.Json;
 using gardenor.lims.adminpanel.Doctor;
+using gardenor.lims.adminpanel.InsuranceProvider;
+using gardenor.lims.adminpanel.Patient;
 using gardenor.lims.adminpanel.PritavikPatient;
 using gardenor.lims.adminpanel.PritavikUser;
 using gardenor.lims.adminpanel.Settings.Common;
@@ -47,6 +51,27 @@ public class DtoTests
         Assert.Equal(names.Count, names.Distinct().Count());
         Assert.NotEqual(EventName(typeof(PritavikUserCreatedEto)), EventName(typeof(PritavikUserUpdatedEto)));
         Assert.NotEqual(EventName(typeof(PritavikPatientCreatedEto)), EventName(typeof(PritavikPatientUpdatedEto)));
+    }
+
+    [Fact]
+    public void Read_records_keep_passwords_out_of_their_json()
+    {
+        AssertNoSecret(Blank<DoctorDto>() with { Password = "secret" });
+        AssertNoSecret(Blank<InsuranceProviderDto>() with { PortalLoginPassword = "secret" });
+        AssertNoSecret(Blank<PritavikUserDto>() with { Password = "secret" });
+        AssertNoSecret(Blank<PatientDto>() with { Password = "secret" });
+    }
+
+    private static T Blank<T>()
+    {
+        return (T)RuntimeHelpers.GetUninitializedObject(typeof(T));
+    }
+
+    private static void AssertNoSecret<T>(T dto)
+    {
+        var json = JsonSerializer.Serialize(dto);
+        Assert.DoesNotContain("secret", json);
+        Assert.NotNull(JsonSerializer.Deserialize<T>(json));
     }
 
     private static string? EventName(Type type)

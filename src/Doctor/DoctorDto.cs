@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Text.Json.Serialization;
 
 namespace gardenor.lims.adminpanel.Doctor;
 /// <summary>
@@ -12,7 +13,7 @@ public sealed record DoctorDto(
       Guid UserId,
       string UserName,
       string Email,
-      string Password,
+      [property: JsonIgnore] string Password,
       string Name,
       string SurName,
       string Code,

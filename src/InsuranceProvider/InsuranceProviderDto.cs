@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.Json.Serialization;
 using gardenor.lims.adminpanel.Enums;
 using gardenor.lims.adminpanel.Shared;
 
@@ -25,7 +26,7 @@ namespace gardenor.lims.adminpanel.InsuranceProvider
         bool NotificationSkipped,
         bool PortalLoginAccess,
         string PortalLoginUserName,
-        string PortalLoginPassword,
+        [property: JsonIgnore] string PortalLoginPassword,
         int MaximumCoverageLimitPerRequest,
         int MaximumCoverageLimitPatientPerMonth,
         int MaximumCoverageLimitPatientPerYear,

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.Json.Serialization;
 using gardenor.lims.adminpanel.Enums;
 using gardenor.lims.adminpanel.Shared;
 
@@ -14,7 +15,7 @@ namespace gardenor.lims.adminpanel.Patient
         Guid? UserId,
         int? LisPatientId,
         string UserName,
-        string Password,
+        [property: JsonIgnore] string Password,
         string Email,
         bool IsActive,
         string Name,

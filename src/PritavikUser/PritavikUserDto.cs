@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.Json.Serialization;
 using Volo.Abp.Application.Dtos;
 
 namespace gardenor.lims.adminpanel.PritavikUser;
@@ -27,7 +28,7 @@ public sealed record PritavikUserDto(
     bool LockoutEnabled,
     DateTime CreationTime,
     DateTime? LastLoginDate,
-    string? Password,
+    [property: JsonIgnore] string? Password,
     List<PritavikUserBranchRoleDto> PritavikUserBranchRoles,
     List<PritavikUserAdditionalInfoDto>? AdditionalInfo
 );
